@@ -1,0 +1,9 @@
+namespace CustomWebControl
+{
+    public partial class Default
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::CustomWebControl.CustomControl uiCustomControl;
+    }
+}
